@@ -1,0 +1,13 @@
+namespace LDAPOfficeTool
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "10.0.0.0")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal sealed partial class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase {
+        
+        internal Ribbon1 Ribbon1 {
+            get {
+                return this.GetRibbon<Ribbon1>();
+            }
+        }
+    }
+}
