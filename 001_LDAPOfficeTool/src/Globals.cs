@@ -17,6 +17,8 @@ namespace LDAPOfficeTool {
         
         private static global::Microsoft.Office.Tools.Word.ApplicationFactory _factory;
         
+        private static LDAPOfficeTool.ThisRibbonCollection _ThisRibbonCollection;
+        
         private Globals() {
         }
         

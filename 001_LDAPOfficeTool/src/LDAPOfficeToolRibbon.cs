@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Microsoft.Office.Tools.Ribbon;
 using Word = Microsoft.Office.Interop.Word;
@@ -58,7 +59,7 @@ namespace LDAPOfficeTool
 
             // Remove the pane from the add-in's collection before dropping the record, so no pane
             // stays registered without a DocumentState pointing to it.
-            ThisAddIn.Instance.CustomTaskPanes.Remove(state.TaskPane);
+            Globals.ThisAddIn.CustomTaskPanes.Remove(state.TaskPane);
             DocumentStates.Remove(state);
 
         }
@@ -70,7 +71,29 @@ namespace LDAPOfficeTool
         private void button1_Click(object sender, RibbonControlEventArgs e)
         {
             // Acts on whichever document is active when the button is clicked.
-            HandleDocumentOpen(ThisAddIn.Instance.Application.ActiveDocument);
+            HandleDocumentOpen(Globals.ThisAddIn.Application.ActiveDocument);
+        }
+
+        /// <summary>
+        /// Shows the document's task pane, creating it with its own LDAPTaskPane on the first call
+        /// for that document. The records of documents closed since then are dropped first.
+        /// </summary>
+        private void HandleDocumentOpen(Word.Document document)
+        {
+            List<Word.Document> openDocuments = Globals.ThisAddIn.Application.Documents.Cast<Word.Document>().ToList();
+            foreach (DocumentState closedState in DocumentStates.FindAll(s => !openDocuments.Contains(s.Document)))
+            {
+                RemoveDocumentState(closedState);
+            }
+
+            DocumentState state = DocumentStates.Find(s => s.Document == document);
+            if (state == null)
+            {
+                state = new DocumentState { Document = document, Control = new LDAPTaskPane() };
+                state.TaskPane = Globals.ThisAddIn.CustomTaskPanes.Add(state.Control, "LDAP.gv.at", document.ActiveWindow);
+                DocumentStates.Add(state);
+            }
+            state.TaskPane.Visible = true;
         }
     }
 }

@@ -4,9 +4,13 @@ namespace LDAPOfficeTool
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal sealed partial class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase {
         
-        internal Ribbon1 Ribbon1 {
+        internal ThisRibbonCollection(Microsoft.Office.Tools.Ribbon.RibbonFactory factory) :
+                base(factory) {
+        }
+        
+        internal LDAPOfficeToolRibbon Ribbon1 {
             get {
-                return this.GetRibbon<Ribbon1>();
+                return this.GetRibbon<LDAPOfficeToolRibbon>();
             }
         }
     }

@@ -9,7 +9,7 @@ namespace LDAPOfficeTool
     /// <summary>
     /// Control to display Org content
     /// </summary>
-    public partial class Org2Display : UserControl
+    public partial class Org2DisplayUniversal : UserControl
     {
         /// <summary>
         /// Maximum characters per line when FormatWholeWords wraps the caption.
@@ -19,10 +19,22 @@ namespace LDAPOfficeTool
         OrganisationBean org2Display;
         Document doc2Handle;
 
-        public Org2Display()
+        public Org2DisplayUniversal()
         {
             InitializeComponent();
             toolTip1.SetToolTip(this.lblOrgCn, "Link to LDAP Behördenverzeichnis");
+        }
+
+        /// <summary>
+        /// Shows the organisation, followed by the name of the main organisation it belongs to, and
+        /// types into the given document.
+        /// </summary>
+        public Org2DisplayUniversal(OrganisationBean pOrg, string psMainOrg, Document pDoc2Handle)
+            : this()
+        {
+            EnterParameter(pDoc2Handle);
+            EnterContent(0, pOrg, SystemColors.ControlLight);
+            txtOrg.Text = txtOrg.Text + Environment.NewLine + psMainOrg;
         }
 
         /// <summary>
@@ -43,7 +55,7 @@ namespace LDAPOfficeTool
             org2Display = pOrg;
             iId = piId;
             String sTxt = "";
-            String sOrgCn = StringUtils.StringTable2OneLine(pOrg.cn) + " (" + pOrg.ou + ") ";
+            String sOrgCn = StringUtils.StringTable2OneLine(pOrg.cn, ' ') + " (" + pOrg.ou + ") ";
             lblOrgCn.Text = StringUtils.FormatWholeWords(sOrgCn, ciOrgLineSize);
             sTxt = sTxt + StringUtils.StringTable2StringWLNeutral(pOrg.telephoneNumber, "-nix") + Environment.NewLine;
             sTxt = sTxt + pOrg.mail;

@@ -1,6 +1,6 @@
 namespace LDAPOfficeTool
 {
-    partial class Org2Display
+    partial class Org2DisplayUniversal
     {
         /// <summary> 
         /// Erforderliche Designervariable.
@@ -86,14 +86,14 @@ namespace LDAPOfficeTool
             this.lblOrgCn.MouseEnter += new System.EventHandler(this.lblOrgCn_MouseEnter);
             this.lblOrgCn.MouseLeave += new System.EventHandler(this.lblOrgCn_MouseLeave);
             // 
-            // Org2Display
+            // Org2DisplayUniversal
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.lblOrgCn);
             this.Controls.Add(this.txtOrg);
             this.Margin = new System.Windows.Forms.Padding(1);
-            this.Name = "Org2Display";
+            this.Name = "Org2DisplayUniversal";
             this.Size = new System.Drawing.Size(230, 86);
             this.orgContextMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
