@@ -185,7 +185,7 @@ namespace LDAPOfficeTool
             this.lblPersOrg.Name = "lblPersOrg";
             this.lblPersOrg.Size = new System.Drawing.Size(52, 13);
             this.lblPersOrg.TabIndex = 1;
-            this.lblPersOrg.Text = "Vorname:";
+            this.lblPersOrg.Text = "Organisation:";
             this.lblPersOrg.DoubleClick += new System.EventHandler(this.lblPersOrg_DoubleClick);
             // 
             // cmbBxPersOrg

@@ -112,6 +112,10 @@ namespace LDAPOfficeTool
 
         private void InitializeLDAP()
         {
+            // "ALLE" must stay at index 0, because the search code subtracts 1 from the
+            // selected index.
+            cmbBxOrgOrg.Items.Add("ALLE");
+            cmbBxPersOrg.Items.Add("ALLE");
             try
             {
                 LDAPOfficeTool.LDAPServiceNS.LdapGvAtQueryClient ws = new LDAPOfficeTool.LDAPServiceNS.LdapGvAtQueryClient();              
@@ -121,10 +125,6 @@ namespace LDAPOfficeTool
                 // boxes. If this fails, bInitialized is cleared and every search is refused.
                 tMainOrganisationUnsorted = ws.findOrganizationsBy(null, null, null, null, null, null, null, true, true, 20);
                 ws.Close();
-                // "ALLE" must stay at index 0, because the search code subtracts 1 from the
-                // selected index.
-                cmbBxOrgOrg.Items.Add("ALLE");
-                cmbBxPersOrg.Items.Add("ALLE");
                 // nach Bezeichnung sortieren
                 SortedList<string, int> slBez2Index = new SortedList<string, int>(tMainOrganisationUnsorted.Length);
                 for (int iSlIndex = 0; iSlIndex < tMainOrganisationUnsorted.Length; iSlIndex++)

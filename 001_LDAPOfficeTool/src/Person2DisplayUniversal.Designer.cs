@@ -149,7 +149,6 @@ namespace LDAPOfficeTool
             this.btnEinfuegen.TabIndex = 12;
             this.btnEinfuegen.Text = "Einfügen";
             this.btnEinfuegen.UseVisualStyleBackColor = false;
-            this.btnEinfuegen.Visible = false;
             this.btnEinfuegen.Click += new System.EventHandler(this.btnEinfuegen_Click);
             // 
             // btnExpand

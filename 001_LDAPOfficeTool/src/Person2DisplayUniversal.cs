@@ -60,6 +60,8 @@ namespace LDAPOfficeTool
             doc2Handle = pdoc2Handle;
             btnExpand.Visible = true;
             btnContract.Visible = false;
+            // Hidden only once the height is set, so the button keeps its place at the bottom.
+            btnEinfuegen.Visible = false;
 
         }
 
