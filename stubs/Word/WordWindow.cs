@@ -79,6 +79,9 @@ namespace WordStandIn
             if (page != null)
             {
                 ((Word.Document)page.Tag).Close();
+                // Show the document that became the active one before the page goes.
+                if (application.Documents.Count > 0)
+                    documentTabs.SelectedTab = documentTabs.TabPages.Cast<TabPage>().First(p => p.Tag == application.ActiveDocument);
                 documentTabs.TabPages.Remove(page);
             }
         }
