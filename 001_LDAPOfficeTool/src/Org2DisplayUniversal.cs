@@ -22,6 +22,9 @@ namespace LDAPOfficeTool
         public Org2DisplayUniversal()
         {
             InitializeComponent();
+            // Mono gives a TextBox its own edit menu, shown on right-click instead of the
+            // ContextMenuStrip; without it the entry's Name/Description menu opens, as on Windows.
+            txtOrg.ContextMenu = null;
             toolTip1.SetToolTip(this.lblOrgCn, "Link to LDAP Behördenverzeichnis");
         }
 

@@ -61,10 +61,30 @@ namespace LDAPOfficeTool.Tests
 
                 Assert.Equal("Abteilung I/5 Budget und Controlling (I/5) ", Host.Find<Label>(entry, "lblOrgCn").Text);
                 Assert.Equal(string.Join(Environment.NewLine, "+43 1 51433 1500", "i5@bmf.example", "BMF"), body.Text);
-                body.ContextMenuStrip.Items["nameCopyToolStripMenuItem"].PerformClick();
-                body.ContextMenuStrip.Items["descriptionToolStripMenuItem"].PerformClick();
+                RightClick(body).Items["nameCopyToolStripMenuItem"].PerformClick();
+                RightClick(body).Items["descriptionToolStripMenuItem"].PerformClick();
                 Assert.Equal("Abteilung I/5,Budget und ControllingBudgetvollzug,Controlling", document.Text);
             });
+        }
+
+        /// <summary>Right-clicks the control as a user does and returns the menu that opened.</summary>
+        private static ContextMenuStrip RightClick(Control control)
+        {
+            // A menu that opens modally (Mono's edit menu of a TextBox) keeps the call from
+            // returning: the timer ends it with a failure.
+            using (Timer modal = new Timer { Interval = 2000 })
+            {
+                modal.Tick += delegate
+                {
+                    modal.Stop();
+                    throw new InvalidOperationException("A modal menu opened instead of the control's ContextMenuStrip");
+                };
+                modal.Start();
+                Message contextMenu = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((10 << 16) | 10));
+                control.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { contextMenu });
+            }
+            Assert.True(control.ContextMenuStrip.Visible);
+            return control.ContextMenuStrip;
         }
     }
 }
