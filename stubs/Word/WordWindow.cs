@@ -116,6 +116,11 @@ namespace WordStandIn
             Word.Application application = new Word.Application();
             application.Documents.Add();
             List<RibbonBase> ribbons = LoadAddIn(Assembly.LoadFrom(addInPath), application);
+            // As Word does, an exception from an add-in's event handler is shown and Word goes on.
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e)
+            {
+                MessageBox.Show(e.Exception.Message, "Word", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            };
             Application.Run(new WordWindow(application, ribbons));
         }
     }
