@@ -129,7 +129,11 @@ namespace LDAPOfficeTool
                 SortedList<string, int> slBez2Index = new SortedList<string, int>(tMainOrganisationUnsorted.Length);
                 for (int iSlIndex = 0; iSlIndex < tMainOrganisationUnsorted.Length; iSlIndex++)
                 {
-                    slBez2Index.Add(tMainOrganisationUnsorted[iSlIndex].ou, iSlIndex);
+                    string sBez = tMainOrganisationUnsorted[iSlIndex].ou;
+                    // A second organisation with the same ou gets its index appended, so both are listed.
+                    if (slBez2Index.ContainsKey(sBez))
+                        sBez = sBez + iSlIndex.ToString();
+                    slBez2Index.Add(sBez, iSlIndex);
                 }
                 tMainOrganisation = new OrganisationBean[tMainOrganisationUnsorted.Length];
                 for (int iSlIndex = 0; iSlIndex < tMainOrganisation.Length; iSlIndex++)
@@ -280,8 +284,9 @@ namespace LDAPOfficeTool
                                 if (pb[iPbIndex].gvOrganisationGvOuId == tMainOrganisation[i].gvOuId)
                                 {
                                     bOrgUnfound = false;
-                                    // Only the first cn value is used as the short label.
-                                    sOu = tMainOrganisation[i].cn[0];
+                                    // Only the first cn value is used as the short label; without a cn it stays " ? ".
+                                    if (tMainOrganisation[i].cn != null && tMainOrganisation[i].cn.Length > 0)
+                                        sOu = tMainOrganisation[i].cn[0];
                                     sOuBez = tMainOrganisation[i].ou;
                                 }
                                 i++;
@@ -317,6 +322,7 @@ namespace LDAPOfficeTool
                 }
                 catch (System.Exception ex)
                 {
+                    ws.Abort();
                     System.Windows.Forms.MessageBox.Show("Exception at findPersonsByDetail: " + ex.Message);
                 }
 
@@ -408,11 +414,11 @@ namespace LDAPOfficeTool
                                     // the suffixes 0, 1, 2 and so on. For example, two entries "X"
                                     // in organisation "7" get the keys "X70" and "X71". The
                                     // resulting order is by cn[0], then organisation id, then
-                                    // arrival order.
-                                    sl.Add(ob[iCnt].cn[0] + ob[iCnt].gvOrganisationGvOuId + iPbKeyCnt.ToString(), iCnt);
+                                    // arrival order. An entry without a cn sorts under an empty name.
+                                    sl.Add((ob[iCnt].cn != null && ob[iCnt].cn.Length > 0 ? ob[iCnt].cn[0] : "") + ob[iCnt].gvOrganisationGvOuId + iPbKeyCnt.ToString(), iCnt);
                                     bKeyNotYetUsed = true;
                                 }
-                                catch (Exception)
+                                catch (ArgumentException)
                                 {
                                     // Add throws when the key already exists. In that case, retry
                                     // with the next suffix until the key is free.
@@ -455,6 +461,7 @@ namespace LDAPOfficeTool
                 }
                 catch (System.Exception ex)
                 {
+                    ws.Abort();
                     System.Windows.Forms.MessageBox.Show("Exception at findOrganizationsBy: " + ex.Message + "  stack: " + ex.StackTrace);
                 }
 

@@ -50,15 +50,16 @@ namespace LDAPOfficeTool
         }
 
         /// <summary>
-        /// The caption is all cn values on one line followed by ou in parentheses. The body shows
-        /// the phone numbers, or "-nix" when there are none, and then the mail address.
+        /// The caption is all cn values on one line followed by ou in parentheses; without a cn
+        /// only the ou. The body shows the phone numbers, or "-nix" when there are none, and then
+        /// the mail address.
         /// </summary>
         public void EnterContent(int piId, OrganisationBean pOrg, Color pBackColor)
         {
             org2Display = pOrg;
             iId = piId;
             String sTxt = "";
-            String sOrgCn = StringUtils.StringTable2OneLine(pOrg.cn, ' ') + " (" + pOrg.ou + ") ";
+            String sOrgCn = (pOrg.cn != null && pOrg.cn.Length > 0 ? StringUtils.StringTable2OneLine(pOrg.cn, ' ') : "") + " (" + pOrg.ou + ") ";
             lblOrgCn.Text = StringUtils.FormatWholeWords(sOrgCn, ciOrgLineSize);
             sTxt = sTxt + StringUtils.StringTable2StringWLNeutral(pOrg.telephoneNumber, "-nix") + Environment.NewLine;
             sTxt = sTxt + pOrg.mail;

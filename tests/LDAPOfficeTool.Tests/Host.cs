@@ -93,7 +93,7 @@ namespace LDAPOfficeTool.Tests
         {
             List<string> messages = new List<string>();
             Exception failure = null;
-            invoker.Invoke((MethodInvoker)delegate
+            IAsyncResult done = invoker.BeginInvoke((MethodInvoker)delegate
             {
                 using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
                 {
@@ -116,6 +116,8 @@ namespace LDAPOfficeTool.Tests
                     }
                 }
             });
+            if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("The UI thread hangs");
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
             return messages;

@@ -37,7 +37,8 @@ namespace LDAPOfficeTool.Tests
             Ui.Run(() =>
             {
                 LDAPTaskPane pane = Host.OpenPane();
-                string[] expected = { "ALLE", "BMF", "BMI", "LRM" };
+                // Two main organisations share the short name BKA.
+                string[] expected = { "ALLE", "BKA", "BKA", "BMF", "BMI", "LRM" };
                 Assert.Equal(expected, Host.Find<ComboBox>(pane, "cmbBxPersOrg").Items.Cast<string>());
                 Assert.Equal(expected, Host.Find<ComboBox>(pane, "cmbBxOrgOrg").Items.Cast<string>());
             });
@@ -145,6 +146,12 @@ namespace LDAPOfficeTool.Tests
                 Host.Find<TextBox>(pane, "txtBxOAufgb").Text = "e-government";
                 Search(pane, "btnOSearch");
                 Assert.Equal(new[] { "Abteilung 2 - Informationstechnik (Abt. 2) " }, Captions(pane));
+
+                // A unit without a name (cn) is listed by its short name.
+                Host.Find<TextBox>(pane, "txtBxOAufgb").Text = "";
+                Host.Find<TextBox>(pane, "txtBxOKurzB").Text = "IV/3";
+                Search(pane, "btnOSearch");
+                Assert.Equal(new[] { " (IV/3) " }, Captions(pane));
             });
         }
     }
