@@ -102,13 +102,14 @@ namespace LDAPOfficeTool
 
         /// <summary>
         /// Valid only after the organisation lookup in btnExpand_Click has filled torgBean; it then
-        /// reads element 0. If there is more than one match, the text gets the prefix "&gt; org ".
+        /// reads element 0. If there is more than one match, the text gets the prefix "&gt; org ";
+        /// without a match it is "org ?".
         /// </summary>
         private String GetPersonOrg()
         {
             String sTmpOrg = "";
             
-            if (personBean != null)
+            if (torgBean != null && torgBean.Length > 0)
             {
                 if (torgBean.Length > 1)
                     sTmpOrg = "> org ";
@@ -252,7 +253,8 @@ namespace LDAPOfficeTool
 
         /// <summary>
         /// Uses torgBean, so this menu entry relies on the panel having been expanded once;
-        /// btnEinfuegen only becomes visible on expand.
+        /// btnEinfuegen only becomes visible on expand. The unit's line is left out when the lookup
+        /// found none, the address line when the person has no postal address.
         /// </summary>
         private void adressatToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -260,8 +262,10 @@ namespace LDAPOfficeTool
             string stTmp = sMainOrg + System.Environment.NewLine;
 
             stTmp = stTmp + "z.H. " + GetPersonNameWithTitle() + System.Environment.NewLine;
-            stTmp = stTmp + torgBean[0].cn[0] + System.Environment.NewLine;
-            stTmp = stTmp + GetPersonPostalAddress() + System.Environment.NewLine;
+            if (torgBean != null && torgBean.Length > 0 && torgBean[0].cn != null)
+                stTmp = stTmp + torgBean[0].cn[0] + System.Environment.NewLine;
+            if (personBean.postalAddress != null)
+                stTmp = stTmp + GetPersonPostalAddress() + System.Environment.NewLine;
 
             if (personBean.telefoneNumber != null)
             {

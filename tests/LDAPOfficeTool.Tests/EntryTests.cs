@@ -48,6 +48,25 @@ namespace LDAPOfficeTool.Tests
         }
 
         [Fact]
+        public void PersonWithoutKnownUnitOrAddressTypesAddresseeWithoutThem()
+        {
+            Ui.Run(() =>
+            {
+                LDAPTaskPane pane = Host.OpenPane();
+                Word.Document document = Host.Application.ActiveDocument;
+                Host.Find<TextBox>(pane, "txtBxPName").Text = "Koller";
+                Host.Raise(Host.Find<Button>(pane, "btnPSearch"), "OnClick", EventArgs.Empty);
+                Person2DisplayUniversal entry = Host.Find<FlowLayoutPanel>(pane, "flowLayoutPanelP").Controls.OfType<Person2DisplayUniversal>().Single();
+                Host.Raise(Host.Find<Button>(entry, "btnExpand"), "OnClick", EventArgs.Empty);
+                Host.Find<Button>(entry, "btnEinfuegen").ContextMenuStrip.Items["adressatToolStripMenuItem"].PerformClick();
+
+                Assert.Equal("org ?", Host.Find<Label>(entry, "lblOrg").Text);
+                Assert.Equal(string.Join(Environment.NewLine,
+                    "Bundesministerium für Finanzen", "z.H. Lukas Koller", "Tel: +43 1 51433 1700", "lukas.koller@bmf.example", ""), document.Text);
+            });
+        }
+
+        [Fact]
         public void OrganisationEntryShowsItsDataAndTypesNameAndDescription()
         {
             Ui.Run(() =>
