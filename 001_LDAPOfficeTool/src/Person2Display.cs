@@ -192,14 +192,15 @@ namespace LDAPOfficeTool
 
         /// <summary>
         /// Builds the recipient block in a fixed order: main org, first org cn, street with postal
-        /// code and locality, "z.H." plus name, phone, mail. It relies on EnterContent having set
-        /// an organisation with at least one cn.
+        /// code and locality, "z.H." plus name, phone, mail. Without an organisation from
+        /// EnterContent its line is left out.
         /// </summary>
         private void adressatToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String sAdressat = "MAIN org" + sPersonMainOrg + Environment.NewLine;
+            String sAdressat = sPersonMainOrg + Environment.NewLine;
 
-            sAdressat = sAdressat + org2Display.cn[0] + Environment.NewLine;
+            if (org2Display != null)
+                sAdressat = sAdressat + org2Display.cn[0] + Environment.NewLine;
             sAdressat = sAdressat + person2Display.street + ", " + person2Display.postalCode + " "
                 + person2Display.l + Environment.NewLine;
             sAdressat = sAdressat + "z.H. " + GetPersonNameWithTitle() + Environment.NewLine;
