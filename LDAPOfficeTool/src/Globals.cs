@@ -55,13 +55,13 @@ namespace LDAPOfficeTool {
         }
         
         /// <summary>
-        /// Created lazily on first read and cached; Factory must already be set, because the cast
-        /// result is used to get the ribbon factory.
+        /// Created lazily on first read and cached; Factory must already be set, because it gives
+        /// the ribbon factory.
         /// </summary>
         internal static LDAPOfficeTool.ThisRibbonCollection Ribbons {
             get {
                 if ((_ThisRibbonCollection == null)) {
-                    _ThisRibbonCollection = new LDAPOfficeTool.ThisRibbonCollection(((global::Microsoft.Office.Tools.Factory)(_factory)).GetRibbonFactory());
+                    _ThisRibbonCollection = new LDAPOfficeTool.ThisRibbonCollection(_factory.GetRibbonFactory());
                 }
                 return _ThisRibbonCollection;
             }

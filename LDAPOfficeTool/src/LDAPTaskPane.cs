@@ -33,7 +33,6 @@ namespace LDAPOfficeTool
             InitializeLDAP();
             lblHitCountO.Text = "";
             lblHitCountP.Text = "";
-            String sHelpFile = "file://" + System.Environment.CurrentDirectory + "\\HelpForLdap.htm";
 
             sHelpText="\r\n" + 
 "<html>\r\n" + 
