@@ -32,14 +32,14 @@ namespace LDAPOfficeTool
             this.btnLDAP.Label = "LDAP.gv.at";
             this.btnLDAP.Name = "btnLDAP";
             this.btnLDAP.ShowImage = true;
-            this.btnLDAP.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.button1_Click);
+            this.btnLDAP.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnLDAP_Click);
             // 
             // LDAPOfficeToolRibbon
             // 
             this.Name = "LDAPOfficeToolRibbon";
             this.RibbonType = "Microsoft.Word.Document";
             this.Tabs.Add(this.tab1);
-            this.Load += new Microsoft.Office.Tools.Ribbon.RibbonUIEventHandler(this.Ribbon1_Load);
+            this.Load += new Microsoft.Office.Tools.Ribbon.RibbonUIEventHandler(this.LDAPOfficeToolRibbon_Load);
         }
 
         #endregion

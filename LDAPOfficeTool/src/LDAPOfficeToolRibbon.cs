@@ -64,11 +64,11 @@ namespace LDAPOfficeTool
 
         }
 
-        private void Ribbon1_Load(object sender, RibbonUIEventArgs e)
+        private void LDAPOfficeToolRibbon_Load(object sender, RibbonUIEventArgs e)
         {
         }
 
-        private void button1_Click(object sender, RibbonControlEventArgs e)
+        private void btnLDAP_Click(object sender, RibbonControlEventArgs e)
         {
             // Acts on whichever document is active when the button is clicked.
             HandleDocumentOpen(Globals.ThisAddIn.Application.ActiveDocument);

@@ -63,7 +63,7 @@ namespace LDAPOfficeTool
             this.nameCopyToolStripMenuItem.Name = "nameCopyToolStripMenuItem";
             this.nameCopyToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.nameCopyToolStripMenuItem.Text = "Name";
-            this.nameCopyToolStripMenuItem.Click += new System.EventHandler(this.bigCopyToolStripMenuItem_Click);
+            this.nameCopyToolStripMenuItem.Click += new System.EventHandler(this.nameCopyToolStripMenuItem_Click);
             // 
             // descriptionToolStripMenuItem
             // 

@@ -71,7 +71,7 @@ namespace LDAPOfficeTool
         /// Types every cn value, comma-joined, at the cursor. A null cn only shows a message and
         /// inserts nothing.
         /// </summary>
-        private void bigCopyToolStripMenuItem_Click(object sender, EventArgs e)
+        private void nameCopyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (org2Display.cn != null)
             {

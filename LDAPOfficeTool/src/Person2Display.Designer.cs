@@ -30,7 +30,7 @@ namespace LDAPOfficeTool
         {
             this.components = new System.ComponentModel.Container();
             this.txtPerson = new System.Windows.Forms.TextBox();
-            this.personCcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.personContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.nameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.telefonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.volleAdresseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -45,14 +45,14 @@ namespace LDAPOfficeTool
             this.btnMail = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
-            this.personCcontextMenuStrip.SuspendLayout();
+            this.personContextMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // txtPerson
             // 
             this.txtPerson.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.AllUrl;
             this.txtPerson.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtPerson.ContextMenuStrip = this.personCcontextMenuStrip;
+            this.txtPerson.ContextMenuStrip = this.personContextMenuStrip;
             this.txtPerson.ForeColor = System.Drawing.Color.Black;
             this.txtPerson.Location = new System.Drawing.Point(-1, 93);
             this.txtPerson.Margin = new System.Windows.Forms.Padding(1);
@@ -62,16 +62,16 @@ namespace LDAPOfficeTool
             this.txtPerson.Size = new System.Drawing.Size(330, 63);
             this.txtPerson.TabIndex = 0;
             // 
-            // personCcontextMenuStrip
+            // personContextMenuStrip
             // 
-            this.personCcontextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.personContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.nameToolStripMenuItem,
             this.telefonToolStripMenuItem,
             this.volleAdresseToolStripMenuItem,
             this.descriptionToolStripMenuItem,
             this.adressatToolStripMenuItem});
-            this.personCcontextMenuStrip.Name = "personCcontextMenuStrip";
-            this.personCcontextMenuStrip.Size = new System.Drawing.Size(153, 136);
+            this.personContextMenuStrip.Name = "personContextMenuStrip";
+            this.personContextMenuStrip.Size = new System.Drawing.Size(153, 136);
             // 
             // nameToolStripMenuItem
             // 
@@ -203,7 +203,7 @@ namespace LDAPOfficeTool
             this.Margin = new System.Windows.Forms.Padding(1);
             this.Name = "Person2Display";
             this.Size = new System.Drawing.Size(344, 157);
-            this.personCcontextMenuStrip.ResumeLayout(false);
+            this.personContextMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -212,7 +212,7 @@ namespace LDAPOfficeTool
         #endregion
 
         private System.Windows.Forms.TextBox txtPerson;
-        private System.Windows.Forms.ContextMenuStrip personCcontextMenuStrip;
+        private System.Windows.Forms.ContextMenuStrip personContextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem nameToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem telefonToolStripMenuItem;
         private System.Windows.Forms.Label lblPerson;

@@ -126,7 +126,7 @@ namespace LDAPOfficeTool
             this.anschriftToolStripMenuItem.Name = "anschriftToolStripMenuItem";
             this.anschriftToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.anschriftToolStripMenuItem.Text = "Anschrift";
-            this.anschriftToolStripMenuItem.Click += new System.EventHandler(this.AnschriftToolStripMenuItem_Click);
+            this.anschriftToolStripMenuItem.Click += new System.EventHandler(this.anschriftToolStripMenuItem_Click);
             // 
             // lblMainOrg
             // 

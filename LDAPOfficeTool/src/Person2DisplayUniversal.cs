@@ -217,7 +217,7 @@ namespace LDAPOfficeTool
         /// <summary>
         /// mail is never null here because the constructor replaces null with an empty string.
         /// </summary>
-        private void oneToolStripMenuItem_Click(object sender, EventArgs e)
+        private void eMailToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Word.Selection currentSelection;
 
@@ -300,17 +300,13 @@ namespace LDAPOfficeTool
         /// The null check is needed because GetPersonPostalAddress splits postalAddress without
         /// checking it.
         /// </summary>
-        private void AnschriftToolStripMenuItem_Click(object sender, EventArgs e)
+        private void anschriftToolStripMenuItem_Click(object sender, EventArgs e)
         {
            
             string stTmp;
 
             if( personBean.postalAddress != null )
             {
-            string[] sAdresse;
-            
-            sAdresse = personBean.postalAddress.Split('$');
-
             stTmp = GetPersonNameWithTitle() + System.Environment.NewLine;
             stTmp = stTmp + GetPersonPostalAddress();
             				

@@ -8,7 +8,7 @@ namespace LDAPOfficeTool
                 base(factory) {
         }
         
-        internal LDAPOfficeToolRibbon Ribbon1 {
+        internal LDAPOfficeToolRibbon LDAPOfficeToolRibbon {
             get {
                 return this.GetRibbon<LDAPOfficeToolRibbon>();
             }

@@ -30,7 +30,7 @@ namespace LDAPOfficeTool.Tests
         {
             Application.Documents.Add();
             WordWindow.LoadAddIn(typeof(ThisAddIn).Assembly, Application);
-            Ribbon = Globals.Ribbons.Ribbon1;
+            Ribbon = Globals.Ribbons.LDAPOfficeToolRibbon;
         }
 
         public static DirectoryService StartService()
